@@ -1,0 +1,7 @@
+namespace Bus_UI
+{
+		public enum TypeOfPopup
+		{
+				RATE_GAME
+		}
+}

@@ -1,0 +1,4 @@
+namespace WelbeVel.Events {
+    public class FacebookEvent {
+    }
+}
