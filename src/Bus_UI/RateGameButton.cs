@@ -1,5 +1,4 @@
 using UnityEngine;
-using Bus_UI;
 
 namespace Bus_UI
 {
