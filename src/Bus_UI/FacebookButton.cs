@@ -4,10 +4,6 @@ namespace Bus_UI
 {
 		public class FacebookButton : OverrideButton
 		{
-				public FacebookButton ()
-				{
-				}
-	
 				public void Start ()
 				{
 						// Once the like is saved, this button stays hidden on later starts, so it

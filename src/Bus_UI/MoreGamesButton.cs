@@ -4,10 +4,6 @@ namespace Bus_UI
 {
 		public class MoreGamesButton : OverrideButton
 		{
-				public MoreGamesButton ()
-				{
-				}
-
 				protected override void ButtonClick (){
 						base.ButtonClick ();
 						// The web store address opens only if the market address throws.

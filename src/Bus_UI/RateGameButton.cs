@@ -4,10 +4,6 @@ namespace Bus_UI
 {
 		public class RateGameButton : OverrideButton
 		{
-				public RateGameButton ()
-				{
-				}
-		
 				protected override void ButtonClick (){
 						base.ButtonClick ();
 						// Cleared before the store opens, so rating prompts stop once the button
