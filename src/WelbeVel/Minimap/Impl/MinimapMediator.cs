@@ -1,8 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-
-using WelbeVel;
 using WelbeVel.Events;
 
 namespace WelbeVel.Minimap.Impl {
